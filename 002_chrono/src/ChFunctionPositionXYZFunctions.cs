@@ -6,6 +6,9 @@ using System.Runtime.InteropServices;
 /// side.
 /// </summary>
 public class ChFunctionPositionXYZFunctions : ChFunctionPosition {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
   internal ChFunctionPositionXYZFunctions(IntPtr cPtr, bool cMemoryOwn) : base(chronoPINVOKE.ChFunctionPositionXYZFunctions_SWIGSmartPtrUpcast(cPtr), true) {
     swigCMemOwnDerived = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);

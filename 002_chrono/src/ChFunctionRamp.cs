@@ -7,6 +7,9 @@ using System.Runtime.InteropServices;
 /// the call.
 /// </summary>
 public class ChFunctionRamp : ChFunction {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
   /// <summary>
   /// The base class receives the upcast smart pointer and always owns it, while this level keeps
   /// the raw pointer and takes ownership only when cMemoryOwn is set.

@@ -660,3 +660,223 @@ public class SWIGTYPE_p_std__functionT_bool_fchrono__ChBody_const_RF_t {
 		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
 	}
 }
+
+public class SWIGTYPE_p_Eigen__RefT_Eigen__MatrixT_double_Eigen__Dynamic_Eigen__Dynamic_Eigen__RowMajor_t_const_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_Eigen__RefT_Eigen__MatrixT_double_Eigen__Dynamic_Eigen__Dynamic_Eigen__RowMajor_t_const_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_Eigen__RefT_Eigen__MatrixT_double_Eigen__Dynamic_Eigen__Dynamic_Eigen__RowMajor_t_const_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_Eigen__RefT_Eigen__MatrixT_double_Eigen__Dynamic_Eigen__Dynamic_Eigen__RowMajor_t_const_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_Eigen__RefT_Eigen__MatrixT_double_Eigen__Dynamic_Eigen__Dynamic_Eigen__RowMajor_t_const_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_Eigen__SparseMatrixT_double_Eigen__RowMajor_int_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_Eigen__SparseMatrixT_double_Eigen__RowMajor_int_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_Eigen__SparseMatrixT_double_Eigen__RowMajor_int_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_Eigen__SparseMatrixT_double_Eigen__RowMajor_int_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_Eigen__SparseMatrixT_double_Eigen__RowMajor_int_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_bool {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_bool(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_bool() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_bool obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_bool obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_chrono__ChArchiveIn {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_chrono__ChArchiveIn(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_chrono__ChArchiveIn() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_chrono__ChArchiveIn obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_chrono__ChArchiveIn obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_chrono__ChArchiveOut {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_chrono__ChArchiveOut(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_chrono__ChArchiveOut() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_chrono__ChArchiveOut obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_chrono__ChArchiveOut obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_double {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_double(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_double() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_double obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_double obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_float {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_float(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_float() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_float obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_float obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__listT_chrono__ChFseqNode_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__listT_chrono__ChFseqNode_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__listT_chrono__ChFseqNode_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__listT_chrono__ChFseqNode_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__listT_chrono__ChFseqNode_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__mapT_double_double_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__mapT_double_double_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__mapT_double_double_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__mapT_double_double_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__mapT_double_double_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__ostream {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__ostream(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__ostream() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__ostream obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__ostream obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__shared_ptrT_ChBasisToolsBSpline_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__shared_ptrT_ChBasisToolsBSpline_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__shared_ptrT_ChBasisToolsBSpline_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__shared_ptrT_ChBasisToolsBSpline_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__shared_ptrT_ChBasisToolsBSpline_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}

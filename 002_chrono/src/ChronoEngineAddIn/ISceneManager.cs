@@ -1,4 +1,3 @@
-namespace ChronoEngineAddIn {
     using System;
     
     public partial class ISceneManager : IReferenceCounted {
@@ -379,4 +378,3 @@ namespace ChronoEngineAddIn {
             return ret;
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace chrono {
 using System;
 using System.Runtime.InteropServices;
 
@@ -124,4 +123,3 @@ public class ChBodyEasyMesh : ChBodyAuxRef {
 
 }
 
-}

@@ -1,4 +1,3 @@
-namespace chrono {
 using System;
 using System.Runtime.InteropServices;
 
@@ -75,4 +74,3 @@ public class ChBodyEasySphere : ChBody {
 
 }
 
-}

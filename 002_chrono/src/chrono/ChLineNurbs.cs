@@ -1,4 +1,4 @@
-namespace Chrono{using System;
+using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
@@ -224,4 +224,3 @@ public class ChLineNurbs : ChLine {
   }
 
 }
-} // namespace Chrono

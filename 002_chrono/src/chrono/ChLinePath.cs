@@ -1,4 +1,4 @@
-namespace Chrono{using System;
+using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
@@ -242,4 +242,3 @@ public class ChLinePath : ChLine {
   }
 
 }
-} // namespace Chrono

@@ -1,4 +1,3 @@
-namespace chrono {
     /// <summary>
     /// Managed view of a native joystick description. Each property reads or writes the native
     /// field on every access, and nothing is cached here. When built from an existing pointer with
@@ -152,8 +151,6 @@ namespace chrono {
     public readonly static int POV_HAT_ABSENT = chrono_irrlichtPINVOKE.SJoystickInfo_POV_HAT_ABSENT_get();
     public readonly static int POV_HAT_UNKNOWN = chrono_irrlichtPINVOKE.SJoystickInfo_POV_HAT_UNKNOWN_get();
   }
-}
-namespace chrono {
     /// <summary>
     /// Managed view of a native keyboard event, with the same ownership rules as SJoystickInfo.
     /// </summary>
@@ -271,8 +268,6 @@ namespace chrono {
     }
 
   }
-}
-namespace chrono {
     /// <summary>
     /// Managed view of a native log message, with the same ownership rules as SJoystickInfo.
     /// </summary>
@@ -358,4 +353,3 @@ namespace chrono {
     }
 
   }
-}

@@ -1,4 +1,3 @@
-namespace ChronoEngineAddIn.ChronoEngine;
 
 using System;
 using System.Runtime.InteropServices;

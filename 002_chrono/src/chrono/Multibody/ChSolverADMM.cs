@@ -1,4 +1,3 @@
-namespace Chrono.Multibody {
 
 using System;
 using System.Runtime.InteropServices;
@@ -253,4 +252,3 @@ public ChSolverADMM() : this(chronoPINVOKE.new_ChSolverADMM__SWIG_0(), true) {
 
 }
 
-}

@@ -1,4 +1,3 @@
-namespace Chrono.Multibody {
 
 using System;
 using System.Runtime.InteropServices;
@@ -67,4 +66,3 @@ public class ChSolverGMRES : ChIterativeSolverLS {
 
 }
 
-}

@@ -1,4 +1,3 @@
-namespace Chrono.Multibody {
 
 using System;
 using System.Runtime.InteropServices;
@@ -36,4 +35,3 @@ public class ChSolverLS : ChSolver {
 
 }
 
-}

@@ -1,4 +1,3 @@
-namespace Chrono.irr {
 using System;
 
 public partial class ISceneManager : IReferenceCounted {
@@ -429,4 +428,3 @@ public partial class ISceneManager : IReferenceCounted {
 
 }
 
-}
