@@ -2,6 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 
 public class ChLoadContainer : ChPhysicsItem {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
   /// <summary>
   /// The base is handed the upcast pointer and always told it owns it, while this level's ownership
   /// is kept separately in swigCMemOwnDerived, so each level of the hierarchy releases only its own

@@ -880,3 +880,403 @@ public class SWIGTYPE_p_std__shared_ptrT_ChBasisToolsBSpline_t {
 		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
 	}
 }
+
+public class SWIGTYPE_p_AssemblyAnalysis__ExitFlag {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_AssemblyAnalysis__ExitFlag(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_AssemblyAnalysis__ExitFlag() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_AssemblyAnalysis__ExitFlag obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_AssemblyAnalysis__ExitFlag obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_ChFrameT_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_ChFrameT_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_ChFrameT_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_ChFrameT_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_ChFrameT_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_ChLinkMask {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_ChLinkMask(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_ChLinkMask() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_ChLinkMask obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_ChLinkMask obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_ChStaticAnalysis {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_ChStaticAnalysis(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_ChStaticAnalysis() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_ChStaticAnalysis obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_ChStaticAnalysis obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_ChSystemDescriptor {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_ChSystemDescriptor(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_ChSystemDescriptor() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_ChSystemDescriptor obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_ChSystemDescriptor obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_ChVariableTupleCarrier_1varsT_6_t__type_constraint_tuple {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_ChVariableTupleCarrier_1varsT_6_t__type_constraint_tuple(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_ChVariableTupleCarrier_1varsT_6_t__type_constraint_tuple() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_ChVariableTupleCarrier_1varsT_6_t__type_constraint_tuple obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_ChVariableTupleCarrier_1varsT_6_t__type_constraint_tuple obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_ChVariables {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_ChVariables(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_ChVariables() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_ChVariables obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_ChVariables obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_ChVector2f {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_ChVector2f(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_ChVector2f() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_ChVector2f obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_ChVector2f obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_1_Eigen__ColMajor_7_1_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_1_Eigen__ColMajor_7_1_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_1_Eigen__ColMajor_7_1_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_1_Eigen__ColMajor_7_1_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_1_Eigen__ColMajor_7_1_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_6_Eigen__RowMajor_7_6_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_6_Eigen__RowMajor_7_6_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_6_Eigen__RowMajor_7_6_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_6_Eigen__RowMajor_7_6_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_6_Eigen__RowMajor_7_6_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_7_Eigen__RowMajor_7_7_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_7_Eigen__RowMajor_7_7_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_7_Eigen__RowMajor_7_7_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_7_Eigen__RowMajor_7_7_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_Eigen__MatrixT_double_Eigen__Dynamic_7_Eigen__RowMajor_7_7_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_int {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_int(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_int() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_int obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_int obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__ostringstream {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__ostringstream(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__ostringstream() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__ostringstream obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__ostringstream obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__shared_ptrT_ChShaft_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__shared_ptrT_ChShaft_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__shared_ptrT_ChShaft_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__shared_ptrT_ChShaft_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__shared_ptrT_ChShaft_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__shared_ptrT_ChStaticNonLinearRheonomicAnalysis__IterationCallback_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__shared_ptrT_ChStaticNonLinearRheonomicAnalysis__IterationCallback_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__shared_ptrT_ChStaticNonLinearRheonomicAnalysis__IterationCallback_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__shared_ptrT_ChStaticNonLinearRheonomicAnalysis__IterationCallback_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__shared_ptrT_ChStaticNonLinearRheonomicAnalysis__IterationCallback_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__shared_ptrT_ChSystemDescriptor_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__shared_ptrT_ChSystemDescriptor_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__shared_ptrT_ChSystemDescriptor_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__shared_ptrT_ChSystemDescriptor_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__shared_ptrT_ChSystemDescriptor_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__shared_ptrT_void_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__shared_ptrT_void_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__shared_ptrT_void_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__shared_ptrT_void_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__shared_ptrT_void_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__unique_ptrT_chrono__ChContactMaterialCompositionStrategy_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__unique_ptrT_chrono__ChContactMaterialCompositionStrategy_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__unique_ptrT_chrono__ChContactMaterialCompositionStrategy_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__unique_ptrT_chrono__ChContactMaterialCompositionStrategy_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__unique_ptrT_chrono__ChContactMaterialCompositionStrategy_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_std__valarrayT_double_t {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_std__valarrayT_double_t(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_std__valarrayT_double_t() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_std__valarrayT_double_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_std__valarrayT_double_t obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+public class SWIGTYPE_p_void {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_void(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_void() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_void obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+
+	internal static HandleRef swigRelease(SWIGTYPE_p_void obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}

@@ -1,7 +1,7 @@
 using System;
 
-// A short tour of the binding: vector math and a motion law, through the wrappers as a caller
-// uses them. On the stand-in in stubs/ the values come back as they were set.
+// A short tour of the binding: vector math, a motion law and a stepped system, through the
+// wrappers as a caller uses them. On the stand-in in stubs/ the values come back as they were set.
 class Program {
   static void Main() {
     using var axis = new ChVector3d();
@@ -21,5 +21,20 @@ class Program {
     ramp.SetStartVal(1.0);
     ramp.SetAngularCoeff(0.5);
     Console.WriteLine($"ramp: start {ramp.GetStartVal()}, slope {ramp.GetAngularCoeff()}");
+
+    // A system with two bodies joined by a distance link, stepped a few times.
+    using var system = new ChSystemSMC();
+    using var ground = new ChBodyEasyBox(4, 0.2, 4, 1000);
+    using var ball = new ChBodyEasySphere(0.2, 1000);
+    system.AddBody(ground);
+    system.AddBody(ball);
+    using var origin = new ChVector3d();
+    using var link = new ChLinkDistance();
+    link.Initialize(ground, ball, false, origin, axis);
+    system.AddLink(link);
+    for (int i = 0; i < 5; i++) {
+      system.DoStepDynamics(0.01);
+      Console.WriteLine($"time: {system.GetChTime():0.00}");
+    }
   }
 }

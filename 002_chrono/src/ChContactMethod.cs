@@ -1,0 +1,4 @@
+public enum ChContactMethod {
+  NSC = 0,
+  SMC = 1
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.InteropServices;
+
+public class ChTimestepperIIorder : ChTimestepper {
+  private HandleRef swigCPtr;
+  private bool swigCMemOwnDerived;
+
+  internal ChTimestepperIIorder(IntPtr cPtr, bool cMemoryOwn) : base(chronoPINVOKE.ChTimestepperIIorder_SWIGSmartPtrUpcast(cPtr), true) {
+    swigCMemOwnDerived = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(ChTimestepperIIorder obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwnDerived) {
+          swigCMemOwnDerived = false;
+          chronoPINVOKE.delete_ChTimestepperIIorder(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public override void Advance(double dt) {
+    chronoPINVOKE.ChTimestepperIIorder_Advance(swigCPtr, dt);
+    if (chronoPINVOKE.SWIGPendingException.Pending) throw chronoPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override void ArchiveIn(SWIGTYPE_p_chrono__ChArchiveIn archive) {
+    chronoPINVOKE.ChTimestepperIIorder_ArchiveIn(swigCPtr, SWIGTYPE_p_chrono__ChArchiveIn.getCPtr(archive));
+    if (chronoPINVOKE.SWIGPendingException.Pending) throw chronoPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override void ArchiveOut(SWIGTYPE_p_chrono__ChArchiveOut archive) {
+    chronoPINVOKE.ChTimestepperIIorder_ArchiveOut(swigCPtr, SWIGTYPE_p_chrono__ChArchiveOut.getCPtr(archive));
+    if (chronoPINVOKE.SWIGPendingException.Pending) throw chronoPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}

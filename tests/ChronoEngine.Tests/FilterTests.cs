@@ -1,0 +1,14 @@
+using Xunit;
+
+// Job 15: signal filters and ride comfort.
+public class FilterTests {
+  [Fact]
+  public void FiltersTakeSamples() {
+    using var wd = new ChISO2631_1_Wd(0.01);
+    wd.Reset();
+    wd.Filter(1.0);
+    using var motion = new ChMotionFilterSecondOrder(1, 2, 0.01);
+    ChMotionFilter asBase = motion;
+    asBase.Reset();
+  }
+}

@@ -1,0 +1,16 @@
+using Xunit;
+
+// Job 12: force functors written in C#.
+public class ForceFunctorTests {
+  class Spring : TSDAForceFunctor {
+    public override double evaluate(double time, double rest_length, double length, double vel, ChLinkTSDA link) {
+      return -10 * (length - rest_length);
+    }
+  }
+
+  [Fact]
+  public void ASubclassSuppliesTheForce() {
+    using TSDAForceFunctor spring = new Spring();
+    Assert.Equal(-5, spring.evaluate(0, 1, 1.5, 0, null));
+  }
+}
