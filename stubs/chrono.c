@@ -1,7 +1,8 @@
 /*
  * Plain stand-in for the native library chrono: the multibody engine with SWIG's C glue for
- * the C# binding. It is not the engine and simulates nothing. It is built by the README's one
- * command (gcc) into libchrono.so, which DllImport("chrono") finds beside the assemblies.
+ * the C# binding. It is not the engine and simulates nothing but time: ChSystem_DoStepDynamics
+ * adds its step to the system's slot ChTime. It is built by the README's one command (gcc)
+ * into libchrono.so, which DllImport("chrono") finds beside the assemblies.
  *
  * What it does:
  * - new_X returns a fresh record holding one reference; delete_X drops one and frees the

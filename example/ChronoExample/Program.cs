@@ -36,5 +36,20 @@ class Program {
       system.DoStepDynamics(0.01);
       Console.WriteLine($"time: {system.GetChTime():0.00}");
     }
+
+    // The usual render loop. The stand-in has no window, so Run gives false and the loop ends
+    // at once.
+    using var vis = new ChVisualSystemIrrlicht();
+    vis.AttachSystem(system);
+    vis.SetWindowSize(800, 600);
+    vis.SetWindowTitle("ChronoExample");
+    vis.Initialize();
+    while (vis.Run()) {
+      vis.BeginScene();
+      vis.Render();
+      vis.EndScene();
+      system.DoStepDynamics(0.01);
+    }
+    Console.WriteLine($"done at time {system.GetChTime():0.00}");
   }
 }

@@ -1,3 +1,4 @@
+using System.Reflection;
 using Xunit;
 
 // Job 12: force functors written in C#.
@@ -8,9 +9,17 @@ public class ForceFunctorTests {
     }
   }
 
+  static object ConnectedDelegate(TSDAForceFunctor functor) {
+    return typeof(TSDAForceFunctor).GetField("swigDelegate0", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(functor);
+  }
+
   [Fact]
-  public void ASubclassSuppliesTheForce() {
+  public void ASubclassSuppliesTheForceAndOnlyItsOverrideIsConnected() {
     using TSDAForceFunctor spring = new Spring();
     Assert.Equal(-5, spring.evaluate(0, 1, 1.5, 0, null));
+    Assert.NotNull(ConnectedDelegate(spring));
+
+    using var plain = new TSDAForceFunctor();
+    Assert.Null(ConnectedDelegate(plain));
   }
 }

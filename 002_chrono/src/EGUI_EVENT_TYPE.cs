@@ -1,0 +1,2 @@
+public enum EGUI_EVENT_TYPE {
+}

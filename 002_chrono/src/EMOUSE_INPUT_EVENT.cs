@@ -1,0 +1,2 @@
+public enum EMOUSE_INPUT_EVENT {
+}

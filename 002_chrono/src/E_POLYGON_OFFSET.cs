@@ -1,0 +1,2 @@
+public enum E_POLYGON_OFFSET {
+}

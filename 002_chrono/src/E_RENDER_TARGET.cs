@@ -1,0 +1,2 @@
+public enum E_RENDER_TARGET {
+}

@@ -1,0 +1,2 @@
+public enum E_SCENE_NODE_RENDER_PASS {
+}

@@ -1,0 +1,2 @@
+public enum E_TRANSFORMATION_STATE {
+}

@@ -1,0 +1,24 @@
+using Xunit;
+
+// Job 17: Irrlicht visualization.
+public class IrrlichtTests {
+  [Fact]
+  public void VisualSystemForASystemInitializesAndHasNoWindowToRun() {
+    using var system = new ChSystemSMC();
+    using var vis = new ChVisualSystemIrrlicht();
+    vis.AttachSystem(system);
+    vis.SetWindowSize(800, 600);
+    vis.SetWindowTitle("test");
+    vis.Initialize();
+    Assert.False(vis.Run());
+  }
+
+  [Fact]
+  public void ColourKeepsItsChannels() {
+    using var color = new SColor();
+    color.setRed(200);
+    color.setAlpha(255);
+    Assert.Equal(200u, color.getRed());
+    Assert.Equal(255u, color.getAlpha());
+  }
+}
