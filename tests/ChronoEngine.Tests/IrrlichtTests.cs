@@ -14,11 +14,15 @@ public class IrrlichtTests {
   }
 
   [Fact]
-  public void ColourKeepsItsChannels() {
-    using var color = new SColor();
+  public void ColourKeepsItsChannelsAndThrowsOnceDisposed() {
+    var color = new SColor();
     color.setRed(200);
     color.setAlpha(255);
     Assert.Equal(200u, color.getRed());
     Assert.Equal(255u, color.getAlpha());
+
+    // The module's own exception helper carries the native error back.
+    color.Dispose();
+    Assert.Throws<System.ArgumentNullException>(() => color.getRed());
   }
 }
