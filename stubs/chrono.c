@@ -13,6 +13,9 @@
  *   keeps its first value argument (an object with one more reference); a getter returns what
  *   the slot holds (an object with one more reference), and an empty slot gives 0, false, ""
  *   or a fresh record.
+ * - A constructor with arguments, and a value class's plain Set, keep each argument whose C#
+ *   parameter names a slot that a getter or field of the class reads (x to "X"), as a setter
+ *   does; a copy constructor X(X other) returns a fresh record with a copy of other's slots.
  * - Every other entry returns 0, false, "" or a fresh record; a void one does nothing.
  * - An instance method's entry that gets a zero handle sets SWIG's pending
  *   ArgumentNullException through the registered callback and returns 0.
@@ -162,7 +165,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChBodyAuxRef__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChBodyAuxRef__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChBodyAuxRef_SetFrameRefToAbs(void *jarg1, void *jarg2) {
@@ -382,7 +385,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCollisionModel__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCollisionModel__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChCollisionModel_Clear(void *jarg1) {
@@ -561,7 +564,9 @@ SWIGEXPORT void SWIGSTDCALL CSharp_delete_ChCollisionShape(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCollisionShape__SWIG_0(int jarg1) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "Type", jarg1);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCollisionShape__SWIG_1(void) {
@@ -569,7 +574,10 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCollisionShape__SWIG_1(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCollisionShape__SWIG_2(int jarg1, void *jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "Type", jarg1);
+  slot_set_obj(jresult, "Material", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChCollisionShape_GetType(void *jarg1) {
@@ -786,7 +794,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChColor__SWIG_1(float jarg1, float jarg
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChColor__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChColor_RGB2HSV(void *jarg1) {
@@ -1089,7 +1097,16 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChContactMaterialData__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChContactMaterialData__SWIG_1(float jarg1, float jarg2, float jarg3, float jarg4, float jarg5, float jarg6, float jarg7, float jarg8) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "Mu", jarg1);
+  slot_set_real(jresult, "Cr", jarg2);
+  slot_set_real(jresult, "Y", jarg3);
+  slot_set_real(jresult, "Nu", jarg4);
+  slot_set_real(jresult, "Kn", jarg5);
+  slot_set_real(jresult, "Gn", jarg6);
+  slot_set_real(jresult, "Kt", jarg7);
+  slot_set_real(jresult, "Gt", jarg8);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChContactMaterialData_CreateMaterial(void *jarg1, int jarg2) {
@@ -1292,7 +1309,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChConveyor__SWIG_3(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChConveyor__SWIG_4(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChConveyor_SetSystem(void *jarg1, void *jarg2) {
@@ -1432,11 +1449,14 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCylinder__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCylinder__SWIG_1(double jarg1, double jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "Radius", jarg1);
+  slot_set_real(jresult, "Height", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChCylinder__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChCylinder_Clone(void *jarg1) {
@@ -1719,7 +1739,9 @@ SWIGEXPORT void SWIGSTDCALL CSharp_delete_ChFunctionBSpline(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionBSpline__SWIG_0(int jarg1, void *jarg2, void *jarg3) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_obj(jresult, "Knots", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionBSpline__SWIG_1(int jarg1, void *jarg2) {
@@ -1727,7 +1749,9 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionBSpline__SWIG_1(int jarg1, vo
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionBSpline__SWIG_2(int jarg1, void *jarg2, void *jarg3, void *jarg4, void *jarg5) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_obj(jresult, "Knots", jarg5);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionBSpline__SWIG_3(int jarg1, void *jarg2, void *jarg3, void *jarg4) {
@@ -1735,7 +1759,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionBSpline__SWIG_3(int jarg1, vo
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionBSpline__SWIG_4(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChFunctionBSpline_Setup(void *jarg1, int jarg2, void *jarg3, void *jarg4) {
@@ -1825,7 +1849,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionConst__SWIG_1(double jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionConst__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionConst_GetFunctionType(void *jarg1) {
@@ -1879,11 +1903,14 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionConstAcc__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionConstAcc__SWIG_1(double jarg1, double jarg2, double jarg3, double jarg4) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "Displacement", jarg1);
+  slot_set_real(jresult, "Duration", jarg4);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionConstAcc__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionConstAcc_GetFunctionType(void *jarg1) {
@@ -1999,7 +2026,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionConstJerk__SWIG_3(void *jarg1
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionConstJerk__SWIG_4(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionConstJerk_GetFunctionType(void *jarg1) {
@@ -2086,11 +2113,14 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionCycloidal__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionCycloidal__SWIG_1(double jarg1, double jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "Height", jarg1);
+  slot_set_real(jresult, "Width", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionCycloidal__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionCycloidal_GetFunctionType(void *jarg1) {
@@ -2159,7 +2189,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionDerivative__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionDerivative__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionDerivative_GetFunctionType(void *jarg1) {
@@ -2213,7 +2243,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionFillet3__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionFillet3__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionFillet3_GetFunctionType(void *jarg1) {
@@ -2315,7 +2345,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPoly23__SWIG_1(double jarg1, 
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPoly23__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionPoly23_GetFunctionType(void *jarg1) {
@@ -2404,11 +2434,14 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPoly345__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPoly345__SWIG_1(double jarg1, double jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "Height", jarg1);
+  slot_set_real(jresult, "Width", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPoly345__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionPoly345_GetFunctionType(void *jarg1) {
@@ -2488,7 +2521,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPosition__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPosition__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChFunctionPosition_GetPos(void *jarg1, double jarg2) {
@@ -2556,7 +2589,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPositionLine__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPositionLine__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChFunctionPositionLine_GetLine(void *jarg1) {
@@ -2615,7 +2648,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPositionSetpoint__SWIG_0(void
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPositionSetpoint__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChFunctionPositionSetpoint_SetMode(void *jarg1, int jarg2) {
@@ -2718,7 +2751,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPositionXYZFunctions__SWIG_0(
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPositionXYZFunctions__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChFunctionPositionXYZFunctions_SetFunctionX(void *jarg1, void *jarg2) {
@@ -2791,7 +2824,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRamp__SWIG_1(double jarg1, do
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRamp__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionRamp_GetFunctionType(void *jarg1) {
@@ -2867,7 +2900,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRepeat__SWIG_3(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRepeat__SWIG_4(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionRepeat_GetFunctionType(void *jarg1) {
@@ -3005,7 +3038,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRotationAxis__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRotationAxis__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChFunctionRotationAxis_SetFunctionAngle(void *jarg1, void *jarg2) {
@@ -3072,7 +3105,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRotationBSpline__SWIG_2(int j
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRotationBSpline__SWIG_3(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT double SWIGSTDCALL CSharp_ChFunctionRotationBSpline_ComputeUfromKnotU(void *jarg1, double jarg2) {
@@ -3154,7 +3187,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRotationSetpoint__SWIG_0(void
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionRotationSetpoint__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChFunctionRotationSetpoint_SetMode(void *jarg1, int jarg2) {
@@ -3257,7 +3290,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSequence__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSequence__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionSequence_GetFunctionType(void *jarg1) {
@@ -3397,7 +3430,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSetpointCallback__SWIG_0(void
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSetpointCallback__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT double SWIGSTDCALL CSharp_ChFunctionSetpointCallback_SetpointCallback(void *jarg1, double jarg2) {
@@ -3429,7 +3462,9 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSine__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSine__SWIG_1(double jarg1, double jarg2, double jarg3) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "Phase", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSine__SWIG_2(double jarg1, double jarg2) {
@@ -3437,7 +3472,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSine__SWIG_2(double jarg1, do
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionSine__SWIG_3(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionSine_GetFunctionType(void *jarg1) {
@@ -3942,7 +3977,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLineBezier__SWIG_2(char *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLineBezier__SWIG_3(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChLineBezier_Clone(void *jarg1) {
@@ -4066,7 +4101,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkDistance__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkDistance__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChLinkDistance_Initialize__SWIG_0(void *jarg1, void *jarg2, void *jarg3, unsigned int jarg4, void *jarg5, void *jarg6, unsigned int jarg7, double jarg8, int jarg9) {
@@ -4299,7 +4334,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkLockPointSpline__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkLockPointSpline__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChLinkLockPointSpline_GetTrajectory(void *jarg1) {
@@ -4358,7 +4393,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkLockPulley__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkLockPulley__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChLinkLockPulley_UpdateTime(void *jarg1, double jarg2) {
@@ -4542,7 +4577,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkLockScrew__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkLockScrew__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChLinkLockScrew_UpdateState(void *jarg1) {
@@ -4852,7 +4887,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkRevoluteSpherical__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkRevoluteSpherical__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT unsigned int SWIGSTDCALL CSharp_ChLinkRevoluteSpherical_GetNumConstraintsBilateral(void *jarg1) {
@@ -5427,7 +5462,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLoadContainer__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLoadContainer__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChLoadContainer_Add(void *jarg1, void *jarg2) {
@@ -6009,11 +6044,15 @@ SWIGEXPORT void SWIGSTDCALL CSharp_delete_ChNormalDistribution(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChNormalDistribution__SWIG_0(double jarg1, double jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "Mean", jarg1);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChNormalDistribution__SWIG_1(double jarg1) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "Mean", jarg1);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChNormalDistribution__SWIG_2(void) {
@@ -6111,7 +6150,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChPhysicsItem__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChPhysicsItem__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChPhysicsItem_GetSystem(void *jarg1) {
@@ -6479,7 +6518,12 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaterniond__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaterniond__SWIG_1(double jarg1, double jarg2, double jarg3, double jarg4) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "E0", jarg1);
+  slot_set_real(jresult, "E1", jarg2);
+  slot_set_real(jresult, "E2", jarg3);
+  slot_set_real(jresult, "E3", jarg4);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaterniond__SWIG_2(double jarg1, void *jarg2) {
@@ -6487,7 +6531,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaterniond__SWIG_2(double jarg1, voi
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaterniond__SWIG_3(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChQuaterniond_data__SWIG_0(void *jarg1) {
@@ -6497,6 +6541,10 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_ChQuaterniond_data__SWIG_0(void *jarg1) {
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChQuaterniond_Set__SWIG_0(void *jarg1, double jarg2, double jarg3, double jarg4, double jarg5) {
   SWIG_SELF(jarg1, "ChQuaterniond");
+  slot_set_real(jarg1, "E0", jarg2);
+  slot_set_real(jarg1, "E1", jarg3);
+  slot_set_real(jarg1, "E2", jarg4);
+  slot_set_real(jarg1, "E3", jarg5);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChQuaterniond_Set__SWIG_1(void *jarg1, void *jarg2) {
@@ -6797,7 +6845,12 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaternionf__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaternionf__SWIG_1(float jarg1, float jarg2, float jarg3, float jarg4) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "E0", jarg1);
+  slot_set_real(jresult, "E1", jarg2);
+  slot_set_real(jresult, "E2", jarg3);
+  slot_set_real(jresult, "E3", jarg4);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaternionf__SWIG_2(float jarg1, void *jarg2) {
@@ -6805,7 +6858,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaternionf__SWIG_2(float jarg1, void
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChQuaternionf__SWIG_3(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChQuaternionf_data__SWIG_0(void *jarg1) {
@@ -6815,6 +6868,10 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_ChQuaternionf_data__SWIG_0(void *jarg1) {
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChQuaternionf_Set__SWIG_0(void *jarg1, float jarg2, float jarg3, float jarg4, float jarg5) {
   SWIG_SELF(jarg1, "ChQuaternionf");
+  slot_set_real(jarg1, "E0", jarg2);
+  slot_set_real(jarg1, "E1", jarg3);
+  slot_set_real(jarg1, "E2", jarg4);
+  slot_set_real(jarg1, "E3", jarg5);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChQuaternionf_Set__SWIG_1(void *jarg1, void *jarg2) {
@@ -8951,7 +9008,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionIntegral__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionIntegral__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionIntegral_GetFunctionType(void *jarg1) {
@@ -9054,7 +9111,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionInterp__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionInterp__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionInterp_GetFunctionType(void *jarg1) {
@@ -9140,7 +9197,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionMirror__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionMirror__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionMirror_GetFunctionType(void *jarg1) {
@@ -9194,7 +9251,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPoly__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChFunctionPoly__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT int SWIGSTDCALL CSharp_ChFunctionPoly_GetFunctionType(void *jarg1) {
@@ -9258,7 +9315,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkLock__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChLinkLock__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChLinkLock_SetDisabled(void *jarg1, unsigned int jarg2) {
@@ -9762,7 +9819,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsAppliedTorque__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsAppliedTorque__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChShaftsAppliedTorque_SetTorque(void *jarg1, double jarg2) {
@@ -9796,7 +9853,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsClutch__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsClutch__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT unsigned int SWIGSTDCALL CSharp_ChShaftsClutch_GetNumConstraintsBilateral(void *jarg1) {
@@ -9931,7 +9988,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsFreewheel__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsFreewheel__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT unsigned int SWIGSTDCALL CSharp_ChShaftsFreewheel_GetNumConstraintsBilateral(void *jarg1) {
@@ -10042,7 +10099,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsGear__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsGear__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT unsigned int SWIGSTDCALL CSharp_ChShaftsGear_GetNumConstraintsBilateral(void *jarg1) {
@@ -10161,7 +10218,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsMotorLoad__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsMotorLoad__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChShaftsMotorLoad_SetLoadFunction(void *jarg1, void *jarg2) {
@@ -10200,7 +10257,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsMotorPosition__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChShaftsMotorPosition__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChShaftsMotorPosition_SetPositionFunction(void *jarg1, void *jarg2) {
@@ -11875,7 +11932,11 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChVector3d__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChVector3d__SWIG_1(double jarg1, double jarg2, double jarg3) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "X", jarg1);
+  slot_set_real(jresult, "Y", jarg2);
+  slot_set_real(jresult, "Z", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChVector3d__SWIG_2(double jarg1) {
@@ -11883,7 +11944,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChVector3d__SWIG_2(double jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChVector3d__SWIG_3(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChVector3d_data__SWIG_0(void *jarg1) {
@@ -11893,6 +11954,9 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_ChVector3d_data__SWIG_0(void *jarg1) {
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChVector3d_Set__SWIG_0(void *jarg1, double jarg2, double jarg3, double jarg4) {
   SWIG_SELF(jarg1, "ChVector3d");
+  slot_set_real(jarg1, "X", jarg2);
+  slot_set_real(jarg1, "Y", jarg3);
+  slot_set_real(jarg1, "Z", jarg4);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChVector3d_Set__SWIG_1(void *jarg1, void *jarg2) {
@@ -12564,7 +12628,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChWriterCSV__SWIG_1(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChWriterCSV__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ChWriterCSV_WriteToFile__SWIG_0(void *jarg1, char *jarg2, char *jarg3) {
@@ -12744,11 +12808,14 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ShapeInstance__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ShapeInstance__SWIG_1(void *jarg1, void *jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_obj(jresult, "First", jarg1);
+  slot_set_obj(jresult, "Second", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ShapeInstance__SWIG_2(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_ShapeInstance_first_set(void *jarg1, void *jarg2) {
@@ -12842,15 +12909,21 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChTexture__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChTexture__SWIG_1(char *jarg1) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_str(jresult, "Filename", jarg1);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChTexture__SWIG_2(char *jarg1, float jarg2, float jarg3) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_str(jresult, "Filename", jarg1);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChTexture__SWIG_3(char *jarg1, float jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_str(jresult, "Filename", jarg1);
+  return jresult;
 }
 
 SWIGEXPORT char * SWIGSTDCALL CSharp_ChTexture_GetFilename(void *jarg1) {

@@ -18,7 +18,9 @@ SWIGEXPORT void SWIGSTDCALL CSharp_delete_ChIrrNodeModel(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChIrrNodeModel(void *jarg1, void *jarg2, void *jarg3, int jarg4) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_obj(jresult, "Parent", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChIrrNodeModel_GetPhysicsItem(void *jarg1) {
@@ -44,7 +46,9 @@ SWIGEXPORT void SWIGSTDCALL CSharp_delete_ChIrrNodeShape(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_ChIrrNodeShape(void *jarg1, void *jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_obj(jresult, "Parent", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_ChIrrNodeShape_GetVisualShape(void *jarg1) {
@@ -2609,19 +2613,33 @@ SWIGEXPORT void SWIGSTDCALL CSharp_delete_IRenderTarget(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_0(void *jarg1, int jarg2, int jarg3, int jarg4, int jarg5) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ColorMask", jarg2);
+  slot_set_int(jresult, "BlendFuncSrc", jarg3);
+  slot_set_int(jresult, "BlendFuncDst", jarg4);
+  slot_set_int(jresult, "BlendOp", jarg5);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_1(void *jarg1, int jarg2, int jarg3, int jarg4) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ColorMask", jarg2);
+  slot_set_int(jresult, "BlendFuncSrc", jarg3);
+  slot_set_int(jresult, "BlendFuncDst", jarg4);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_2(void *jarg1, int jarg2, int jarg3) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ColorMask", jarg2);
+  slot_set_int(jresult, "BlendFuncSrc", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_3(void *jarg1, int jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ColorMask", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_4(void *jarg1) {
@@ -2629,19 +2647,33 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_4(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_5(int jarg1, int jarg2, int jarg3, int jarg4, int jarg5) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ColorMask", jarg2);
+  slot_set_int(jresult, "BlendFuncSrc", jarg3);
+  slot_set_int(jresult, "BlendFuncDst", jarg4);
+  slot_set_int(jresult, "BlendOp", jarg5);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_6(int jarg1, int jarg2, int jarg3, int jarg4) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ColorMask", jarg2);
+  slot_set_int(jresult, "BlendFuncSrc", jarg3);
+  slot_set_int(jresult, "BlendFuncDst", jarg4);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_7(int jarg1, int jarg2, int jarg3) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ColorMask", jarg2);
+  slot_set_int(jresult, "BlendFuncSrc", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_8(int jarg1, int jarg2) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ColorMask", jarg2);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_IRenderTarget__SWIG_9(int jarg1) {
@@ -5360,11 +5392,20 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_SColorf__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SColorf__SWIG_1(float jarg1, float jarg2, float jarg3, float jarg4) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "R", jarg1);
+  slot_set_real(jresult, "G", jarg2);
+  slot_set_real(jresult, "B", jarg3);
+  slot_set_real(jresult, "A", jarg4);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SColorf__SWIG_2(float jarg1, float jarg2, float jarg3) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_real(jresult, "R", jarg1);
+  slot_set_real(jresult, "G", jarg2);
+  slot_set_real(jresult, "B", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SColorf__SWIG_3(void *jarg1) {
@@ -5891,7 +5932,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_SMaterial__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SMaterial__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_SMaterial_TextureLayer_set(void *jarg1, void *jarg2) {
@@ -6208,7 +6249,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_SMaterialLayer__SWIG_0(void) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SMaterialLayer__SWIG_1(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_SMaterialLayer_getTextureMatrix__SWIG_0(void *jarg1) {
@@ -6441,27 +6482,54 @@ SWIGEXPORT void SWIGSTDCALL CSharp_delete_SShadowLight(void *jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SShadowLight__SWIG_0(unsigned int jarg1, void *jarg2, void *jarg3, void *jarg4, float jarg5, float jarg6, float jarg7, unsigned int jarg8) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ShadowMapResolution", jarg1);
+  slot_set_obj(jresult, "Position", jarg2);
+  slot_set_obj(jresult, "Target", jarg3);
+  slot_set_real(jresult, "FarValue", jarg6);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SShadowLight__SWIG_1(unsigned int jarg1, void *jarg2, void *jarg3, void *jarg4, float jarg5, float jarg6, float jarg7) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ShadowMapResolution", jarg1);
+  slot_set_obj(jresult, "Position", jarg2);
+  slot_set_obj(jresult, "Target", jarg3);
+  slot_set_real(jresult, "FarValue", jarg6);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SShadowLight__SWIG_2(unsigned int jarg1, void *jarg2, void *jarg3, void *jarg4, float jarg5, float jarg6) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ShadowMapResolution", jarg1);
+  slot_set_obj(jresult, "Position", jarg2);
+  slot_set_obj(jresult, "Target", jarg3);
+  slot_set_real(jresult, "FarValue", jarg6);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SShadowLight__SWIG_3(unsigned int jarg1, void *jarg2, void *jarg3, void *jarg4, float jarg5) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ShadowMapResolution", jarg1);
+  slot_set_obj(jresult, "Position", jarg2);
+  slot_set_obj(jresult, "Target", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SShadowLight__SWIG_4(unsigned int jarg1, void *jarg2, void *jarg3, void *jarg4) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ShadowMapResolution", jarg1);
+  slot_set_obj(jresult, "Position", jarg2);
+  slot_set_obj(jresult, "Target", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_SShadowLight__SWIG_5(unsigned int jarg1, void *jarg2, void *jarg3) {
-  return rec_new();
+  void *jresult = rec_new();
+  slot_set_int(jresult, "ShadowMapResolution", jarg1);
+  slot_set_obj(jresult, "Position", jarg2);
+  slot_set_obj(jresult, "Target", jarg3);
+  return jresult;
 }
 
 SWIGEXPORT void SWIGSTDCALL CSharp_SShadowLight_setPosition(void *jarg1, void *jarg2) {
@@ -6616,7 +6684,7 @@ SWIGEXPORT void * SWIGSTDCALL CSharp_new_vector2df__SWIG_2(float jarg1) {
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_vector2df__SWIG_3(void *jarg1) {
-  return rec_new();
+  return rec_copy(jarg1);
 }
 
 SWIGEXPORT void * SWIGSTDCALL CSharp_new_vector2df__SWIG_4(void *jarg1) {

@@ -150,6 +150,19 @@ static void *slot_get_obj(void *p, const char *name) {
   return s && s->kind == SLOT_OBJ && s->obj ? rec_ref(s->obj) : rec_new();
 }
 
+/* A copy constructor's record: a fresh one holding a copy of every slot of the source. */
+static void *rec_copy(void *p) {
+  void *r = rec_new();
+  slot *s;
+  for (s = p ? ((rec *)p)->slots : 0; s; s = s->next) {
+    if (s->kind == SLOT_REAL) slot_set_real(r, s->name, s->real);
+    else if (s->kind == SLOT_INT) slot_set_int(r, s->name, s->integer);
+    else if (s->kind == SLOT_STR) slot_set_str(r, s->name, s->str);
+    else slot_set_obj(r, s->name, s->obj);
+  }
+  return r;
+}
+
 /* The registration calls of SWIGExceptionHelper and SWIGStringHelper for one module. */
 #define SWIG_STUB_REGISTRATION(module) \
 SWIGEXPORT void SWIGSTDCALL SWIGRegisterExceptionCallbacks_##module( \

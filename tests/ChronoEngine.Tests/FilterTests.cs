@@ -10,5 +10,6 @@ public class FilterTests {
     using var motion = new ChMotionFilterSecondOrder(1, 2, 0.01);
     ChMotionFilter asBase = motion;
     asBase.Reset();
+    Assert.Equal(ChMotionFilterSecondOrder.getCPtr(motion).Handle, ChMotionFilter.getCPtr(asBase).Handle);
   }
 }

@@ -12,5 +12,6 @@ public class ParticleTests {
     creator.SetLengthFactorDistribution(length);
     ChDistribution asBase = diameter;
     asBase.GetRandom();
+    Assert.Equal(0.1, diameter.GetMean());
   }
 }
