@@ -198,13 +198,13 @@ public class ChFunctionPositionSetpoint : ChFunctionPosition {
   }
 
   private void SwigDirectorMethodSetSetpoint(IntPtr p_setpoint, double s) {
-    // The callback wraps the incoming vectors as owning, so each wrapper frees its native vector
-    // when it is disposed or finalized.
-    SetSetpoint(new ChVector3d(p_setpoint, true), s);
+    // The callback wraps the incoming vectors as non-owning, because the vectors belong to the
+    // native caller.
+    SetSetpoint(new ChVector3d(p_setpoint, false), s);
   }
 
   private void SwigDirectorMethodSetSetpointAndDerivatives(IntPtr p_setpoint, IntPtr p_setpoint_ds, IntPtr p_setpoint_dsds) {
-    SetSetpointAndDerivatives(new ChVector3d(p_setpoint, true), new ChVector3d(p_setpoint_ds, true), new ChVector3d(p_setpoint_dsds, true));
+    SetSetpointAndDerivatives(new ChVector3d(p_setpoint, false), new ChVector3d(p_setpoint_ds, false), new ChVector3d(p_setpoint_dsds, false));
   }
 
   /// <summary>
