@@ -213,13 +213,13 @@ public class ChFunctionRotationSetpoint : ChFunctionRotation {
   }
 
   private void SwigDirectorMethodSetSetpoint(IntPtr q_setpoint, double s) {
-    // These wrappers take ownership of the incoming native pointers, so the values are freed when
-    // the wrappers are disposed or collected.
-    SetSetpoint(new ChQuaterniond(q_setpoint, true), s);
+    // The callback wraps the incoming values as non-owning, because they belong to the native
+    // caller.
+    SetSetpoint(new ChQuaterniond(q_setpoint, false), s);
   }
 
   private void SwigDirectorMethodSetSetpointAndDerivatives(IntPtr q_setpoint, IntPtr w_loc_setpoint, IntPtr a_loc_setpoint) {
-    SetSetpointAndDerivatives(new ChQuaterniond(q_setpoint, true), new ChVector3d(w_loc_setpoint, true), new ChVector3d(a_loc_setpoint, true));
+    SetSetpointAndDerivatives(new ChQuaterniond(q_setpoint, false), new ChVector3d(w_loc_setpoint, false), new ChVector3d(a_loc_setpoint, false));
   }
 
   public delegate IntPtr SwigDelegateChFunctionRotationSetpoint_0(double s);
