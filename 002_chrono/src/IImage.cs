@@ -12,7 +12,7 @@ public class IImage : IReferenceCounted {
     internal IImage(nint cPtr, bool cMemoryOwn) : base(chrono_irrlichtPINVOKE.IImage_SWIGUpcast(cPtr), cMemoryOwn) {
         // The HandleRef names this proxy as its wrapper so the proxy stays alive until a native
         // call that uses the pointer has returned.
-        swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
     /// <summary>
     /// A null proxy maps to a zero handle, so passing null into any wrapped call sends a null
@@ -22,7 +22,7 @@ public class IImage : IReferenceCounted {
         if (obj != null) {
             return obj.swigCPtr;
         }
-        return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+        return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
     }
     /// <summary>
     /// Hands native ownership to the caller. The proxy is disposed without deleting the native
@@ -35,13 +35,13 @@ public class IImage : IReferenceCounted {
             if (!obj.swigCMemOwn) {
                 throw new System.ApplicationException("Cannot release ownership as memory is not owned");
             }
-            System.Runtime.InteropServices.HandleRef a = obj.swigCPtr;
+            System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
             // Ownership is cleared before Dispose so that Dispose skips the native delete.
             obj.swigCMemOwn = false;
             obj.Dispose();
-            return a;
+            return ptr;
         }
-        return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+        return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
     }
     protected override void Dispose(bool disposing) {
         // The lock makes a concurrent explicit Dispose and finalizer run delete at most once. The
@@ -54,7 +54,7 @@ public class IImage : IReferenceCounted {
                 }
                 // The handle is zeroed even when the memory is not owned, so later calls pass a
                 // null pointer instead of a stale one.
-                swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+                swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
             }
             // The base is always reached, including on an already-disposed proxy, so it releases
             // its own copy of the pointer.
@@ -66,15 +66,15 @@ public class IImage : IReferenceCounted {
     /// the image, so the wrapper must not be used after unlock or after disposal.
     /// </summary>
     public virtual SWIGTYPE_p_void lock_() {
-        nint a = chrono_irrlichtPINVOKE.IImage_lock_(swigCPtr);
-        SWIGTYPE_p_void b = a == System.IntPtr.Zero ? null : new SWIGTYPE_p_void(a, false);
+        nint cPtr = chrono_irrlichtPINVOKE.IImage_lock_(swigCPtr);
+        SWIGTYPE_p_void ret = cPtr == System.IntPtr.Zero ? null : new SWIGTYPE_p_void(cPtr, false);
         // Every wrapped call checks for a pending exception after returning, because native errors
         // are stored during the call and only raised here. The wrapper built above is therefore
         // discarded if this throws.
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return b;
+        return ret;
     }
     public virtual void unlock() {
         chrono_irrlichtPINVOKE.IImage_unlock(swigCPtr);
@@ -85,48 +85,48 @@ public class IImage : IReferenceCounted {
     public virtual SWIGTYPE_p_core__dimension2dT_irr__u32_t getDimension() {
         // The result is wrapped as not owned, so its memory belongs to native code and must not
         // outlive this image.
-        SWIGTYPE_p_core__dimension2dT_irr__u32_t a = new SWIGTYPE_p_core__dimension2dT_irr__u32_t(chrono_irrlichtPINVOKE.IImage_getDimension(swigCPtr), false);
+        SWIGTYPE_p_core__dimension2dT_irr__u32_t ret = new SWIGTYPE_p_core__dimension2dT_irr__u32_t(chrono_irrlichtPINVOKE.IImage_getDimension(swigCPtr), false);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getBitsPerPixel() {
         // Value results such as this one are wrapped with ownership, so each call produces a
         // separate native copy that the wrapper frees.
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getBitsPerPixel(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getBitsPerPixel(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getBytesPerPixel() {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getBytesPerPixel(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getBytesPerPixel(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getImageDataSizeInBytes() {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getImageDataSizeInBytes(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getImageDataSizeInBytes(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getImageDataSizeInPixels() {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getImageDataSizeInPixels(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getImageDataSizeInPixels(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_SColor getPixel(SWIGTYPE_p_u32 x, SWIGTYPE_p_u32 y) {
-        SWIGTYPE_p_SColor a = new SWIGTYPE_p_SColor(chrono_irrlichtPINVOKE.IImage_getPixel(swigCPtr, SWIGTYPE_p_u32.getCPtr(x), SWIGTYPE_p_u32.getCPtr(y)), true);
+        SWIGTYPE_p_SColor ret = new SWIGTYPE_p_SColor(chrono_irrlichtPINVOKE.IImage_getPixel(swigCPtr, SWIGTYPE_p_u32.getCPtr(x), SWIGTYPE_p_u32.getCPtr(y)), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual void setPixel(SWIGTYPE_p_u32 x, SWIGTYPE_p_u32 y, SWIGTYPE_p_SColor color, bool blend) {
         chrono_irrlichtPINVOKE.IImage_setPixel__SWIG_0(swigCPtr, SWIGTYPE_p_u32.getCPtr(x), SWIGTYPE_p_u32.getCPtr(y), SWIGTYPE_p_SColor.getCPtr(color), blend);
@@ -141,46 +141,46 @@ public class IImage : IReferenceCounted {
         }
     }
     public virtual SWIGTYPE_p_ECOLOR_FORMAT getColorFormat() {
-        SWIGTYPE_p_ECOLOR_FORMAT a = new SWIGTYPE_p_ECOLOR_FORMAT(chrono_irrlichtPINVOKE.IImage_getColorFormat(swigCPtr), true);
+        SWIGTYPE_p_ECOLOR_FORMAT ret = new SWIGTYPE_p_ECOLOR_FORMAT(chrono_irrlichtPINVOKE.IImage_getColorFormat(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getRedMask() {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getRedMask(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getRedMask(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getGreenMask() {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getGreenMask(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getGreenMask(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getBlueMask() {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getBlueMask(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getBlueMask(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getAlphaMask() {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getAlphaMask(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getAlphaMask(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual SWIGTYPE_p_u32 getPitch() {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getPitch(swigCPtr), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getPitch(swigCPtr), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     public virtual void copyToScaling(SWIGTYPE_p_void target, SWIGTYPE_p_u32 width, SWIGTYPE_p_u32 height, SWIGTYPE_p_ECOLOR_FORMAT format, SWIGTYPE_p_u32 pitch) {
         chrono_irrlichtPINVOKE.IImage_copyToScaling__SWIG_0(swigCPtr, SWIGTYPE_p_void.getCPtr(target), SWIGTYPE_p_u32.getCPtr(width), SWIGTYPE_p_u32.getCPtr(height), SWIGTYPE_p_ECOLOR_FORMAT.getCPtr(format), SWIGTYPE_p_u32.getCPtr(pitch));
@@ -274,21 +274,21 @@ public class IImage : IReferenceCounted {
     /// Static helper with no instance pointer, so it can be called without creating an image.
     /// </summary>
     public static SWIGTYPE_p_u32 getBitsPerPixelFromFormat(SWIGTYPE_p_ECOLOR_FORMAT format) {
-        SWIGTYPE_p_u32 a = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getBitsPerPixelFromFormat(SWIGTYPE_p_ECOLOR_FORMAT.getCPtr(format)), true);
+        SWIGTYPE_p_u32 ret = new SWIGTYPE_p_u32(chrono_irrlichtPINVOKE.IImage_getBitsPerPixelFromFormat(SWIGTYPE_p_ECOLOR_FORMAT.getCPtr(format)), true);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
     /// <summary>
     /// Like the other wrapped calls, a native error raises an exception here rather than coming
     /// back as a false result.
     /// </summary>
     public static bool isRenderTargetOnlyFormat(SWIGTYPE_p_ECOLOR_FORMAT format) {
-        bool a = chrono_irrlichtPINVOKE.IImage_isRenderTargetOnlyFormat(SWIGTYPE_p_ECOLOR_FORMAT.getCPtr(format));
+        bool ret = chrono_irrlichtPINVOKE.IImage_isRenderTargetOnlyFormat(SWIGTYPE_p_ECOLOR_FORMAT.getCPtr(format));
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
 }

@@ -5,13 +5,13 @@
 public class IMeshSceneNode : ISceneNode {
     private System.Runtime.InteropServices.HandleRef swigCPtr;
     internal IMeshSceneNode(nint cPtr, bool cMemoryOwn) : base(chrono_irrlichtPINVOKE.IMeshSceneNode_SWIGUpcast(cPtr), cMemoryOwn) {
-        swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
     internal static System.Runtime.InteropServices.HandleRef getCPtr(IMeshSceneNode obj) {
         if (obj != null) {
             return obj.swigCPtr;
         }
-        return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+        return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
     }
     /// <summary>
     /// Throws for a proxy that does not own its memory. On success the proxy is disposed without
@@ -22,12 +22,12 @@ public class IMeshSceneNode : ISceneNode {
             if (!obj.swigCMemOwn) {
                 throw new System.ApplicationException("Cannot release ownership as memory is not owned");
             }
-            System.Runtime.InteropServices.HandleRef a = obj.swigCPtr;
+            System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
             obj.swigCMemOwn = false;
             obj.Dispose();
-            return a;
+            return ptr;
         }
-        return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+        return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
     }
     protected override void Dispose(bool disposing) {
         // Clearing the flag before the delete call and zeroing the handle afterwards lets repeated
@@ -38,7 +38,7 @@ public class IMeshSceneNode : ISceneNode {
                     swigCMemOwn = false;
                     chrono_irrlichtPINVOKE.delete_IMeshSceneNode(swigCPtr);
                 }
-                swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+                swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
             }
             base.Dispose(disposing);
         }
@@ -54,12 +54,12 @@ public class IMeshSceneNode : ISceneNode {
     /// null.
     /// </summary>
     public virtual SWIGTYPE_p_irr__scene__IMesh getMesh() {
-        nint a = chrono_irrlichtPINVOKE.IMeshSceneNode_getMesh(swigCPtr);
-        SWIGTYPE_p_irr__scene__IMesh b = a == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IMesh(a, false);
+        nint cPtr = chrono_irrlichtPINVOKE.IMeshSceneNode_getMesh(swigCPtr);
+        SWIGTYPE_p_irr__scene__IMesh ret = cPtr == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IMesh(cPtr, false);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return b;
+        return ret;
     }
     /// <summary>
     /// The overloads below map to separate native entry points that leave trailing arguments at
@@ -67,47 +67,47 @@ public class IMeshSceneNode : ISceneNode {
     /// code returns zero.
     /// </summary>
     public virtual SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode addShadowVolumeSceneNode(SWIGTYPE_p_irr__scene__IMesh shadowMesh, int id, bool zfailmethod, float infinity) {
-        nint a = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_0(swigCPtr, SWIGTYPE_p_irr__scene__IMesh.getCPtr(shadowMesh), id, zfailmethod, infinity);
-        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode b = a == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(a, false);
+        nint cPtr = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_0(swigCPtr, SWIGTYPE_p_irr__scene__IMesh.getCPtr(shadowMesh), id, zfailmethod, infinity);
+        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode ret = cPtr == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(cPtr, false);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return b;
+        return ret;
     }
     public virtual SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode addShadowVolumeSceneNode(SWIGTYPE_p_irr__scene__IMesh shadowMesh, int id, bool zfailmethod) {
-        nint a = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_1(swigCPtr, SWIGTYPE_p_irr__scene__IMesh.getCPtr(shadowMesh), id, zfailmethod);
-        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode b = a == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(a, false);
+        nint cPtr = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_1(swigCPtr, SWIGTYPE_p_irr__scene__IMesh.getCPtr(shadowMesh), id, zfailmethod);
+        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode ret = cPtr == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(cPtr, false);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return b;
+        return ret;
     }
     public virtual SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode addShadowVolumeSceneNode(SWIGTYPE_p_irr__scene__IMesh shadowMesh, int id) {
-        nint a = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_2(swigCPtr, SWIGTYPE_p_irr__scene__IMesh.getCPtr(shadowMesh), id);
-        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode b = a == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(a, false);
+        nint cPtr = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_2(swigCPtr, SWIGTYPE_p_irr__scene__IMesh.getCPtr(shadowMesh), id);
+        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode ret = cPtr == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(cPtr, false);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return b;
+        return ret;
     }
     public virtual SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode addShadowVolumeSceneNode(SWIGTYPE_p_irr__scene__IMesh shadowMesh) {
-        nint a = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_3(swigCPtr, SWIGTYPE_p_irr__scene__IMesh.getCPtr(shadowMesh));
-        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode b = a == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(a, false);
+        nint cPtr = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_3(swigCPtr, SWIGTYPE_p_irr__scene__IMesh.getCPtr(shadowMesh));
+        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode ret = cPtr == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(cPtr, false);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return b;
+        return ret;
     }
     /// <summary>
     /// With no arguments, every parameter takes its native default.
     /// </summary>
     public virtual SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode addShadowVolumeSceneNode() {
-        nint a = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_4(swigCPtr);
-        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode b = a == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(a, false);
+        nint cPtr = chrono_irrlichtPINVOKE.IMeshSceneNode_addShadowVolumeSceneNode__SWIG_4(swigCPtr);
+        SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode ret = cPtr == System.IntPtr.Zero ? null : new SWIGTYPE_p_irr__scene__IShadowVolumeSceneNode(cPtr, false);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return b;
+        return ret;
     }
     public virtual void setReadOnlyMaterials(bool readonly_) {
         chrono_irrlichtPINVOKE.IMeshSceneNode_setReadOnlyMaterials(swigCPtr, readonly_);
@@ -116,10 +116,10 @@ public class IMeshSceneNode : ISceneNode {
         }
     }
     public virtual bool isReadOnlyMaterials() {
-        bool a = chrono_irrlichtPINVOKE.IMeshSceneNode_isReadOnlyMaterials(swigCPtr);
+        bool ret = chrono_irrlichtPINVOKE.IMeshSceneNode_isReadOnlyMaterials(swigCPtr);
         if (chrono_irrlichtPINVOKE.SWIGPendingException.Pending) {
             throw chrono_irrlichtPINVOKE.SWIGPendingException.Retrieve();
         }
-        return a;
+        return ret;
     }
 }
