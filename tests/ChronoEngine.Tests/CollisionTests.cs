@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 7: collision and contact.
+// Collision and contact.
 public class CollisionTests {
   [Fact]
   public void CollisionModelKeepsItsFamilyAndMaterialDataMakesAMaterial() {

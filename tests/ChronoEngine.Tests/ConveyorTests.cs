@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 13: conveyor belts.
+// Conveyor belts.
 public class ConveyorTests {
   [Fact]
   public void ConveyorKeepsItsSpeedAndJoinsASystem() {

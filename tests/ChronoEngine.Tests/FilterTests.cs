@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 15: signal filters and ride comfort.
+// Signal filters and ride comfort.
 public class FilterTests {
   [Fact]
   public void FiltersTakeSamples() {

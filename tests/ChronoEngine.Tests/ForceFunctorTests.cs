@@ -1,7 +1,7 @@
 using System.Reflection;
 using Xunit;
 
-// Job 12: force functors written in C#.
+// Force functors written in C#.
 public class ForceFunctorTests {
   class Spring : TSDAForceFunctor {
     public override double evaluate(double time, double rest_length, double length, double vel, ChLinkTSDA link) {

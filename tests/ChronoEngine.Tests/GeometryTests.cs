@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 6: geometry.
+// Geometry.
 public class GeometryTests {
   [Fact]
   public void CylinderAndBoxKeepTheirSizesAndAPathItsDuration() {

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 17: Irrlicht visualization.
+// Irrlicht visualization.
 public class IrrlichtTests {
   [Fact]
   public void VisualSystemForASystemInitializesAndHasNoWindowToRun() {

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 3: joints.
+// Joints.
 public class JointTests {
   [Fact]
   public void DistanceLinkJoinsTwoBodiesAndALockJointCastsToItsFamily() {

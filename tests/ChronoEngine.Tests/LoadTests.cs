@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 9: loads.
+// Loads.
 public class LoadTests {
   [Fact]
   public void BodyInertiaLoadKeepsItsInertiaAndGoesIntoAContainer() {

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 4: motion laws.
+// Motion laws.
 public class MotionLawTests {
   [Fact]
   public void RampKeepsItsSlopeAndIsHandedOnAsAChFunction() {

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 16: output, timing, colours and visual assets.
+// Output, timing, colours and visual assets.
 public class OutputAndAssetTests {
   [Fact]
   public void WriterTextureAndColourKeepTheirSettings() {

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 14: particles and random shapes.
+// Particles and random shapes.
 public class ParticleTests {
   [Fact]
   public void ShapeCreatorTakesItsDistributions() {

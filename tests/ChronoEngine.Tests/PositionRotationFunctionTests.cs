@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 5: position and rotation functions.
+// Position and rotation functions.
 public class PositionRotationFunctionTests {
   [Fact]
   public void RotationAxisKeepsItsAxisAndAngleFunction() {

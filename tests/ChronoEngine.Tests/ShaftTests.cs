@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 8: shafts and drivelines.
+// Shafts and drivelines.
 public class ShaftTests {
   [Fact]
   public void GearKeepsItsRatioAndAppliedTorqueItsTorque() {

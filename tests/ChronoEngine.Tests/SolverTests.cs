@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 11: solvers and time steppers.
+// Solvers and time steppers.
 public class SolverTests {
   [Fact]
   public void SystemTakesASolverAndATimestepper() {

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 10: static analysis.
+// Static analysis.
 public class StaticAnalysisTests {
   [Fact]
   public void NonLinearAnalysisKeepsItsSettingsAndASystemRunsIt() {

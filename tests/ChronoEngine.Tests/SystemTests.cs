@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 2: build and step a system.
+// Build and step a system.
 public class SystemTests {
   [Fact]
   public void SystemWithABodyStepsItsTimeAndCastsTheBodyBack() {

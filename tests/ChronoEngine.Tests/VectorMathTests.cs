@@ -1,6 +1,6 @@
 using Xunit;
 
-// Job 1: vector and rotation math.
+// Vector and rotation math.
 public class VectorMathTests {
   [Fact]
   public void ValuesReadBackThroughCopiesAndAngleAxisTurnsIntoAQuaternion() {
